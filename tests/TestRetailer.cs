@@ -18,6 +18,7 @@ namespace Tests
             System.IO.File.WriteAllText(catalog, CatalogXml);
             string prefix = FreePrefix();
             service = new Retailer.RetailerService(prefix, catalog);
+            System.IO.File.Delete(catalog);
             service.Start();
             Url = prefix + "Retailer/retailer.asmx";
         }
