@@ -1,3 +1,6 @@
+// The tests that count loaded assemblies need no other test loading any at the same time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     using System.Linq;
@@ -8,22 +11,40 @@ namespace Tests
     {
         private const string Trigger = "<ns0:Trigger xmlns:ns0='http://GetCatalog.Trigger' />";
 
+        private static GetCatalog.GetCatalogOrchestration Run(string retailerUrl)
+        {
+            GetCatalog.GetCatalogOrchestration orchestration = new GetCatalog.GetCatalogOrchestration();
+            orchestration.Bind("Port_Retailer", retailerUrl);
+            orchestration.Submit("Port_Trigger", TestRetailer.Xml(Trigger), "ReceiveTrigger");
+            orchestration.Body();
+            return orchestration;
+        }
+
         [Fact]
         public void TriggerSendsTheRetailersCatalogOnSaveCatalog()
         {
             using (TestRetailer retailer = new TestRetailer())
             {
-                GetCatalog.GetCatalogOrchestration orchestration = new GetCatalog.GetCatalogOrchestration();
-                orchestration.Bind("Port_Retailer", retailer.Url);
-                orchestration.Submit("Port_Trigger", TestRetailer.Xml(Trigger), "ReceiveTrigger");
-                orchestration.Body();
-
-                XmlDocument catalog = orchestration.Sent("Port_SaveCatalog").Single();
+                XmlDocument catalog = Run(retailer.Url).Sent("Port_SaveCatalog").Single();
                 Assert.Equal("http://www.ws-i.org/SampleApplications/SupplyChainManagement/2002-08/Retailer.wsdl", catalog.DocumentElement.NamespaceURI);
                 Assert.Equal("Catalog", catalog.DocumentElement.LocalName);
                 string[] items = catalog.SelectNodes("//*[local-name()='Item']").Cast<XmlNode>()
                     .Select(item => item["productNumber"].InnerText + "=" + item["price"].InnerText).ToArray();
                 Assert.Equal(new[] { "7001=31.25", "7002=18.40" }, items);
+            }
+        }
+
+        [Fact]
+        public void RepeatedTriggersLoadNoFurtherAssemblies()
+        {
+            using (TestRetailer retailer = new TestRetailer())
+            {
+                // The first run loads what every run needs; each later run that loads more grows
+                // the host and the retailer without bound.
+                Run(retailer.Url);
+                int loaded = System.AppDomain.CurrentDomain.GetAssemblies().Length;
+                Run(retailer.Url);
+                Assert.Equal(loaded, System.AppDomain.CurrentDomain.GetAssemblies().Length);
             }
         }
 

@@ -48,6 +48,20 @@ namespace Tests
         }
 
         [Fact]
+        public void RepeatedReportsLoadNoFurtherAssemblies()
+        {
+            // The first report loads what every report needs, the compiled script of its map included.
+            RssAggregator.RssAggregatorOrchestration first = new RssAggregator.RssAggregatorOrchestration();
+            first.Submit("Port_RssFeed", Feed("a1"), "ReceiveRss");
+            Report(first);
+            int loaded = System.AppDomain.CurrentDomain.GetAssemblies().Length;
+            RssAggregator.RssAggregatorOrchestration second = new RssAggregator.RssAggregatorOrchestration();
+            second.Submit("Port_RssFeed", Feed("b1"), "ReceiveRss");
+            Report(second);
+            Assert.Equal(loaded, System.AppDomain.CurrentDomain.GetAssemblies().Length);
+        }
+
+        [Fact]
         public void DocumentThatIsNotRssIsRefused()
         {
             RssAggregator.RssAggregatorOrchestration orchestration = new RssAggregator.RssAggregatorOrchestration();

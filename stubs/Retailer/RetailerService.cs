@@ -127,9 +127,13 @@ namespace Retailer
             return text.ToString();
         }
 
+        // A serializer made with a root of its own loads an assembly that is never unloaded, so
+        // one is kept for each type and element while the service runs.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<System.Tuple<System.Type, string>, XmlSerializer> serializers = new System.Collections.Concurrent.ConcurrentDictionary<System.Tuple<System.Type, string>, XmlSerializer>();
+
         private static XmlSerializer Serializer(System.Type type, string element)
         {
-            return new XmlSerializer(type, new XmlRootAttribute(element) { Namespace = RetailerNamespace });
+            return serializers.GetOrAdd(System.Tuple.Create(type, element), key => new XmlSerializer(type, new XmlRootAttribute(element) { Namespace = RetailerNamespace }));
         }
     }
 }

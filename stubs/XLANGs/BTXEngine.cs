@@ -57,12 +57,20 @@ namespace Microsoft.BizTalk.XLANGs.BTXEngine
             return Port(portName).Sent.ConvertAll(message => (XmlDocument)message.Parts[0].RetrieveAs(typeof(XmlDocument)));
         }
 
+        // A map is compiled once, as the script it compiles is an assembly that is never unloaded.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<System.Type, System.Xml.Xsl.XslCompiledTransform> transforms = new System.Collections.Concurrent.ConcurrentDictionary<System.Type, System.Xml.Xsl.XslCompiledTransform>();
+
         // Runs a map from a source part into a target part; scripts are enabled, as maps use them.
         protected void ApplyTransform(System.Type map, XLANGPart source, XLANGPart target)
         {
-            Microsoft.XLANGs.BaseTypes.TransformBase transform = (Microsoft.XLANGs.BaseTypes.TransformBase)System.Activator.CreateInstance(map);
-            System.Xml.Xsl.XslCompiledTransform xslt = new System.Xml.Xsl.XslCompiledTransform();
-            xslt.Load(XmlReader.Create(new System.IO.StringReader(transform.XmlContent)), new System.Xml.Xsl.XsltSettings(false, true), null);
+            System.Xml.Xsl.XslCompiledTransform xslt;
+            if (!transforms.TryGetValue(map, out xslt))
+            {
+                Microsoft.XLANGs.BaseTypes.TransformBase transform = (Microsoft.XLANGs.BaseTypes.TransformBase)System.Activator.CreateInstance(map);
+                xslt = new System.Xml.Xsl.XslCompiledTransform();
+                xslt.Load(XmlReader.Create(new System.IO.StringReader(transform.XmlContent)), new System.Xml.Xsl.XsltSettings(false, true), null);
+                xslt = transforms.GetOrAdd(map, xslt);
+            }
             XmlDocument result = new XmlDocument();
             using (XmlWriter writer = result.CreateNavigator().AppendChild())
             {

@@ -195,13 +195,20 @@ namespace Microsoft.XLANGs.Core
             return Serializer(type).Deserialize(new XmlNodeReader(document));
         }
 
+        // A serializer made with a root of its own loads an assembly that is never unloaded, so
+        // one is kept for each part class and type.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<System.Tuple<System.Type, System.Type>, System.Xml.Serialization.XmlSerializer> serializers = new System.Collections.Concurrent.ConcurrentDictionary<System.Tuple<System.Type, System.Type>, System.Xml.Serialization.XmlSerializer>();
+
         private System.Xml.Serialization.XmlSerializer Serializer(System.Type type)
         {
-            object schema = GetType().GetProperty("PartSchema").GetValue(null);
-            Microsoft.XLANGs.BaseTypes.SchemaAttribute root = (Microsoft.XLANGs.BaseTypes.SchemaAttribute)System.Attribute.GetCustomAttribute(schema.GetType(), typeof(Microsoft.XLANGs.BaseTypes.SchemaAttribute));
-            System.Xml.Serialization.XmlRootAttribute element = new System.Xml.Serialization.XmlRootAttribute(root.RootElement);
-            element.Namespace = root.TargetNamespace;
-            return new System.Xml.Serialization.XmlSerializer(type, element);
+            return serializers.GetOrAdd(System.Tuple.Create(GetType(), type), key =>
+            {
+                object schema = GetType().GetProperty("PartSchema").GetValue(null);
+                Microsoft.XLANGs.BaseTypes.SchemaAttribute root = (Microsoft.XLANGs.BaseTypes.SchemaAttribute)System.Attribute.GetCustomAttribute(schema.GetType(), typeof(Microsoft.XLANGs.BaseTypes.SchemaAttribute));
+                System.Xml.Serialization.XmlRootAttribute element = new System.Xml.Serialization.XmlRootAttribute(root.RootElement);
+                element.Namespace = root.TargetNamespace;
+                return new System.Xml.Serialization.XmlSerializer(type, element);
+            });
         }
     }
 
