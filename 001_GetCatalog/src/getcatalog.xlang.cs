@@ -82,7 +82,7 @@ namespace GetCatalog
 		private void __CreatePartWrappers()
 		{
 			this.part = new __GetCatalog_Trigger__(this,@"part",0);
-			this.AddPart(@"part",0, (XLANGPart)part);
+			this.AddPart(@"part",0, part);
 		}
 		
 		public __messagetype_GetCatalog_Trigger(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)

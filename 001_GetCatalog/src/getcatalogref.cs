@@ -47,7 +47,7 @@ namespace GetCatalog
 			private void __CreatePartWrappers()
 			{
 				this.getCatalog = new __GetCatalog_com_gotdotnet_ws_i_Reference2_getCatalog__(this,@"getCatalog",0);
-				this.AddPart(@"getCatalog",0, (XLANGPart)getCatalog);
+				this.AddPart(@"getCatalog",0, getCatalog);
 			}
 			
 			public GetCatalog_request(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)
@@ -87,7 +87,7 @@ namespace GetCatalog
 			private void __CreatePartWrappers()
 			{
 				this.GetCatalogResult = new __GetCatalog_com_gotdotnet_ws_i_Reference2_Catalog__(this,@"GetCatalogResult",0);
-				this.AddPart(@"GetCatalogResult",0, (XLANGPart)GetCatalogResult);
+				this.AddPart(@"GetCatalogResult",0, GetCatalogResult);
 			}
 			
 			public GetCatalog_response(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)
@@ -128,7 +128,7 @@ namespace GetCatalog
 			private void __CreatePartWrappers()
 			{
 				this.submitOrder1 = new __GetCatalog_com_gotdotnet_ws_i_Reference1_SubmitOrderRequestType__(this,@"submitOrder1",0);
-				this.AddPart(@"submitOrder1",0, (XLANGPart)submitOrder1);
+				this.AddPart(@"submitOrder1",0, submitOrder1);
 			}
 			
 			public submitOrder_request(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)
@@ -168,7 +168,7 @@ namespace GetCatalog
 			private void __CreatePartWrappers()
 			{
 				this.submitOrderResult = new __GetCatalog_com_gotdotnet_ws_i_Reference2_submitOrderResponse__(this,@"submitOrderResult",0);
-				this.AddPart(@"submitOrderResult",0, (XLANGPart)submitOrderResult);
+				this.AddPart(@"submitOrderResult",0, submitOrderResult);
 			}
 			
 			public submitOrder_response(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)

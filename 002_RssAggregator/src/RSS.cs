@@ -88,7 +88,7 @@ namespace RssAggregator
 		private void __CreatePartWrappers()
 		{
 			this.part = new global::RssAggregator.__RssAggregator_RSS__(this,@"part",0);
-			this.AddPart(@"part",0, (XLANGPart)part);
+			this.AddPart(@"part",0, part);
 		}
 		
 		public __messagetype_RssAggregator_RSS(string msgName, Microsoft.XLANGs.Core.Context ctx) : base(msgName, ctx)
