@@ -28,8 +28,7 @@ namespace RssAggregator {
         
         // Copies through the copy constructor, so the copy is of this same port type.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            global::RssAggregator.RssFeedType p = new global::RssAggregator.RssFeedType(this);
-            return p;
+            return new global::RssAggregator.RssFeedType(this);
         }
         
         // A new table is built on every read, so callers cannot change the shared operation list.

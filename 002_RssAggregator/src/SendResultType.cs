@@ -27,8 +27,7 @@ namespace RssAggregator {
         
         // Copies through the copy constructor, so the copy is of this same port type.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            global::RssAggregator.SendResultType p = new global::RssAggregator.SendResultType(this);
-            return p;
+            return new global::RssAggregator.SendResultType(this);
         }
         
         // A new table is built on every read, so callers cannot change the shared operation list.
