@@ -5,7 +5,6 @@ namespace GetCatalog
 		using System;
 		using Microsoft.XLANGs.BaseTypes;
 		using Microsoft.XLANGs.Core;
-		using Microsoft.XLANGs.BaseTypes;
 		using System.Xml.Schema;
 		using Microsoft.XLANGs.XPath;
 		using Microsoft.BizTalk.XLANGs.BTXEngine;
